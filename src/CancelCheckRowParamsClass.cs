@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	/// <summary>
+	/// COM coclass for the key of a cancelled cheque row, with XML round-trip helpers.
+	/// </summary>
+	[Guid("9775A0A5-789A-4D41-B4AC-EA33F3EC6945")]
+	[ClassInterface(ClassInterfaceType.None),TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class CancelCheckRowParamsClass : ICancelCheckRowParams, CancelCheckRowParams
+	{
+		#region DLL Import 
+		[DispId(1)]
+		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[return: MarshalAs(UnmanagedType.BStr), DispId(2)]
+		public virtual extern string ToXMLString();
+		[return: MarshalAs(UnmanagedType.BStr), DispId(3)]
+		public virtual extern string GetXMLSchema();
+		[DispId(4)]
+		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(5)]
+		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+		#endregion
+
+	}
+}
