@@ -25,18 +25,18 @@ namespace SAPbobsCOM
 		/// <summary>
 		/// Default member because of DispId 0; vtIndex travels as a VARIANT.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(0)]
 		public virtual extern CampaignResponseTypeParams Item([MarshalAs(UnmanagedType.Struct), In] object vtIndex);
 		/// <summary>
 		/// Appends a new, empty params entry and returns it.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(2)]
 		public virtual extern CampaignResponseTypeParams Add();
 		[DispId(3)]
 		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
-		[return: MarshalAs(UnmanagedType.BStr), DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)] [DispId(4)]
 		public virtual extern string ToXMLString();
-		[return: MarshalAs(UnmanagedType.BStr), DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)] [DispId(5)]
 		public virtual extern string GetXMLSchema();
 		#endregion
 

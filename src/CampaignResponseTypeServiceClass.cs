@@ -17,21 +17,21 @@ namespace SAPbobsCOM
 		/// Returns a new, empty object of the kind the enum value selects, as IDispatch; cast it to
 		/// the matching interface.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.IDispatch), DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1)]
 		public virtual extern object GetDataInterface([In] SAPbobsCOM.CampaignResponseTypeServiceDataInterfaces enumMSDI);
-		[return: MarshalAs(UnmanagedType.IDispatch), DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(2)]
 		public virtual extern object GetDataInterfaceFromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
-		[return: MarshalAs(UnmanagedType.IDispatch), DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(3)]
 		public virtual extern object GetDataInterfaceFromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXMLString);
 		/// <summary>
 		/// Reads one response type by its key.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(10)]
 		public virtual extern CampaignResponseType GetResponseType([MarshalAs(UnmanagedType.Interface), In] CampaignResponseTypeParams pICampaignResponseTypeParams);
 		/// <summary>
 		/// Creates a response type and returns the key assigned to it.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(11)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(11)]
 		public virtual extern CampaignResponseTypeParams AddResponseType([MarshalAs(UnmanagedType.Interface), In] CampaignResponseType pICampaignResponseType);
 		[DispId(12)]
 		public virtual extern void UpdateResponseType([MarshalAs(UnmanagedType.Interface), In] CampaignResponseType pICampaignResponseType);
@@ -40,7 +40,7 @@ namespace SAPbobsCOM
 		/// <summary>
 		/// Lists every response type as a collection of keys.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(14)]
 		public virtual extern CampaignResponseTypeParamsCollection GetResponseTypeList();
 		#endregion
 	}

@@ -24,15 +24,15 @@ namespace SAPbobsCOM
 		/// <summary>
 		/// Default indexer; the index is passed as a VARIANT.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(0)]
 		public virtual extern CampaignParams Item([MarshalAs(UnmanagedType.Struct), In] object vtIndex);
-		[return: MarshalAs(UnmanagedType.Interface), DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(2)]
 		public virtual extern CampaignParams Add();
 		[DispId(3)]
 		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
-		[return: MarshalAs(UnmanagedType.BStr), DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)] [DispId(4)]
 		public virtual extern string ToXMLString();
-		[return: MarshalAs(UnmanagedType.BStr), DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)] [DispId(5)]
 		public virtual extern string GetXMLSchema();
 		#endregion
 

@@ -13,24 +13,24 @@ namespace SAPbobsCOM
 	public class CampaignsServiceClass : ICampaignsService, CampaignsService
 	{
 		#region DLL Import 
-		[return: MarshalAs(UnmanagedType.IDispatch), DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1)]
 		public virtual extern object GetDataInterface([In] SAPbobsCOM.CampaignsServiceDataInterfaces enumMSDI);
-		[return: MarshalAs(UnmanagedType.IDispatch), DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(2)]
 		public virtual extern object GetDataInterfaceFromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
-		[return: MarshalAs(UnmanagedType.IDispatch), DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)] [DispId(3)]
 		public virtual extern object GetDataInterfaceFromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXMLString);
 		/// <summary>
 		/// Adds a campaign and returns the key assigned to it.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Interface), DispId(10)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(10)]
 		public virtual extern CampaignParams Add([MarshalAs(UnmanagedType.Interface), In] Campaign pICampaign);
 		[DispId(11)]
 		public virtual extern void Update([MarshalAs(UnmanagedType.Interface), In] Campaign pICampaign);
 		[DispId(12)]
 		public virtual extern void Delete([MarshalAs(UnmanagedType.Interface), In] CampaignParams pICampaignParams);
-		[return: MarshalAs(UnmanagedType.Interface), DispId(13)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(13)]
 		public virtual extern Campaign Get([MarshalAs(UnmanagedType.Interface), In] CampaignParams pICampaignParams);
-		[return: MarshalAs(UnmanagedType.Interface), DispId(14)]
+		[return: MarshalAs(UnmanagedType.Interface)] [DispId(14)]
 		public virtual extern CampaignsParams GetList();
 		/// <summary>
 		/// Cancels the campaign the key names.

@@ -14,9 +14,9 @@ namespace SAPbobsCOM
 		#region DLL Import 
 		[DispId(1)]
 		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
-		[return: MarshalAs(UnmanagedType.BStr), DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)] [DispId(2)]
 		public virtual extern string ToXMLString();
-		[return: MarshalAs(UnmanagedType.BStr), DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)] [DispId(3)]
 		public virtual extern string GetXMLSchema();
 		[DispId(4)]
 		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);

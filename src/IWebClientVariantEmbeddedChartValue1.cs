@@ -38,4 +38,10 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("EA0B60D7-93E2-4C1F-9BCF-83FCADEB7C0F")]
+	public interface WebClientVariantEmbeddedChartValue1 : IWebClientVariantEmbeddedChartValue1
+	{
+	}
 }

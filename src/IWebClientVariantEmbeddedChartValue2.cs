@@ -38,4 +38,10 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("EFA1308F-28EE-4673-AD40-7E8E00297D96")]
+	public interface WebClientVariantEmbeddedChartValue2 : IWebClientVariantEmbeddedChartValue2
+	{
+	}
 }

@@ -38,4 +38,10 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("04356BEB-79B0-45C2-910A-B3EA5B99B831")]
+	public interface WebClientVariantGroupBy : IWebClientVariantGroupBy
+	{
+	}
 }

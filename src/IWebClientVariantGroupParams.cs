@@ -38,4 +38,10 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+
+	[ComImport]
+	[Guid("8D5641FC-2B52-4088-BB1C-B64CA125D10C")]
+	public interface WebClientVariantGroupParams : IWebClientVariantGroupParams
+	{
+	}
 }

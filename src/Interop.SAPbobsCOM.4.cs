@@ -42,6 +42,13 @@ namespace SAPbobsCOM
 	}
 
 
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("3DF121F2-4C77-4D64-891A-2D2F24DD71BA")]
+	public interface CESTCodeData : ICESTCodeData
+	{
+	}
+
+
 	/// <summary>
 	/// Key object naming one code record; the service takes it for lookup and delete and returns it
 	/// from Add.
@@ -68,6 +75,13 @@ namespace SAPbobsCOM
 
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("AD92119C-10EC-4385-B55A-A0A1057CA2F1")]
+	public interface CESTCodeParams : ICESTCodeParams
+	{
 	}
 
 
@@ -160,6 +174,13 @@ namespace SAPbobsCOM
 	}
 
 
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("DD7C7FA2-3BF3-439F-A166-64C8AB3A28DD")]
+	public interface CIGCode : ICIGCode
+	{
+	}
+
+
 	/// <summary>
 	/// Key that identifies one CIG code; the same type is used for lookup, delete, the return of
 	/// Add and each entry of GetList.
@@ -186,6 +207,13 @@ namespace SAPbobsCOM
 
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("73CA2B3E-A0F8-4907-B6EF-D2B38BACD472")]
+	public interface CIGCodeParams : ICIGCodeParams
+	{
 	}
 
 
@@ -238,6 +266,13 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("2E8EAB44-D386-4FD8-9BE9-55B4456EF52F")]
+	public interface CIGCodeParamsCollection : ICIGCodeParamsCollection
+	{
 	}
 
 
@@ -314,6 +349,13 @@ namespace SAPbobsCOM
 	}
 
 
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("C388D08C-7BB1-4053-90B3-7D98F7E639A3")]
+	public interface CUPCode : ICUPCode
+	{
+	}
+
+
 	/// <summary>
 	/// Key that identifies one CUP code for Get, Delete, the return of Add and the GetList entries.
 	/// </summary>
@@ -339,6 +381,13 @@ namespace SAPbobsCOM
 
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		void FromXMLString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("099DAD0F-2339-4333-BE89-544782555A65")]
+	public interface CUPCodeParams : ICUPCodeParams
+	{
 	}
 
 
@@ -388,6 +437,13 @@ namespace SAPbobsCOM
 		[System.Runtime.InteropServices.DispIdAttribute(5)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		string GetXMLSchema();
+	}
+
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("00FFE4EE-CCC5-4515-A281-84F0775D9A53")]
+	public interface CUPCodeParamsCollection : ICUPCodeParamsCollection
+	{
 	}
 
 

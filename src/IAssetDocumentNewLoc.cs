@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("5DCCA0AB-B341-4989-85FC-0D155C8B9FCD")]
+	[ComImport]
+	public interface IAssetDocumentNewLoc
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("5DCCA0AB-B341-4989-85FC-0D155C8B9FCD")]
+	[CoClass(typeof(AssetDocumentNewLocClass))]
+	public interface AssetDocumentNewLoc : IAssetDocumentNewLoc
+	{
+	}
+}

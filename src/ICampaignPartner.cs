@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("7330FF05-D4C5-4360-A674-DD7D1FDBA7B7")]
+	[ComImport]
+	public interface ICampaignPartner
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[ComImport]
+	[Guid("7330FF05-D4C5-4360-A674-DD7D1FDBA7B7")]
+	public interface CampaignPartner : ICampaignPartner
+	{
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+namespace SAPbobsCOM
+{
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("2AF0584D-2FF6-45B5-A475-CE5F0C88A8AD")]
+	[ComImport]
+	[DefaultMember("Item")]
+	public interface IPM_SubprojectDocumentsCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PM_SubprojectDocumentParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PM_SubprojectDocumentParams Add();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("2AF0584D-2FF6-45B5-A475-CE5F0C88A8AD")]
+	[CoClass(typeof(PM_SubprojectDocumentsCollectionClass))]
+	public interface PM_SubprojectDocumentsCollection : IPM_SubprojectDocumentsCollection
+	{
+	}
+}

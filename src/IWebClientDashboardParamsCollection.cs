@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+namespace SAPbobsCOM
+{
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("0E6D4F60-094C-4FE4-8504-ACD6A759EACF")]
+	[ComImport]
+	[DefaultMember("Item")]
+	public interface IWebClientDashboardParamsCollection : System.Collections.IEnumerable
+	{
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientDashboardParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientDashboardParams Add();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[ComImport]
+	[Guid("0E6D4F60-094C-4FE4-8504-ACD6A759EACF")]
+	[CoClass(typeof(WebClientDashboardParamsCollectionClass))]
+	public interface WebClientDashboardParamsCollection : IWebClientDashboardParamsCollection
+	{
+	}
+}
