@@ -74,11 +74,6 @@ namespace Stubs
 			return ((StandIn)standIn).data;
 		}
 
-		static XElement Parse(string xml)
-		{
-			return XElement.Parse(xml);
-		}
-
 		protected override object Invoke(MethodInfo method, object[] args)
 		{
 			try
@@ -103,8 +98,8 @@ namespace Stubs
 		{
 			switch (name)
 			{
-				case "FromXMLString": data = Parse((string)args[0]); return null;
-				case "FromXMLFile": data = Parse(File.ReadAllText((string)args[0])); return null;
+				case "FromXMLString": data = XElement.Parse((string)args[0]); return null;
+				case "FromXMLFile": data = XElement.Parse(File.ReadAllText((string)args[0])); return null;
 				case "ToXMLFile": File.WriteAllText((string)args[0], Xml()); return null;
 				case "GetXMLSchema": return Schema();
 				default: return Xml();
@@ -167,7 +162,7 @@ namespace Stubs
 			}
 			if (name.StartsWith("GetDataInterfaceFrom"))
 			{
-				var loaded = Parse(name.EndsWith("File") ? File.ReadAllText((string)args[0]) : (string)args[0]);
+				var loaded = XElement.Parse(name.EndsWith("File") ? File.ReadAllText((string)args[0]) : (string)args[0]);
 				return Create(LibraryType(loaded.Name.LocalName), loaded);
 			}
 			if (name == "GetFullAddress")
@@ -265,7 +260,7 @@ namespace Stubs
 			switch (name)
 			{
 				case "ReadXml":
-					rows = Parse((string)args[0]).Elements().ToList();
+					rows = XElement.Parse((string)args[0]).Elements().ToList();
 					return Move((int)args[1]);
 				case "GetByKeys":
 					var found = rows.FindIndex(r => Key(r) == (string)args[0]);
