@@ -244,7 +244,12 @@ namespace Stubs
 			switch (name)
 			{
 				case "Add": current = lines++; break;
-				case "Delete": lines--; current = Math.Min(current, lines - 1); break;
+				case "Delete":
+					if (lines == 0)
+						throw Fail("No line to delete");
+					lines--;
+					current = Math.Min(current, lines - 1);
+					break;
 				default:
 					var line = (int)args[0];
 					if (line < 0 || line >= lines)

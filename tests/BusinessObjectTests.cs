@@ -88,8 +88,9 @@ namespace Tests
 			Assert.Equal(0, prices.Update());
 			Assert.Equal("<SpecialPrices />", prices.GetAsXML());
 			Assert.Equal(prices.GetAsXML(), Saved(prices.SaveToFile));
+			Assert.True(prices.GetByKeyDiscounts("", 1));
 			Assert.Equal(0, prices.Remove());
-			Assert.False(prices.GetByKeyDiscounts("", 1));
+			Assert.False(prices.GetByKey("1", ""));
 		}
 
 		[Fact]
