@@ -17,7 +17,7 @@ namespace Stubs
 		public static void Register()
 		{
 			var callbacks = (Hashtable)typeof(ExtensibleClassFactory).GetField("hashtable", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-			foreach (var type in typeof(SAPbobsCOM.ActivitySubjectService).Assembly.GetTypes())
+			foreach (var type in StandIn.Library.GetTypes())
 			{
 				var coClass = type.GetCustomAttribute<CoClassAttribute>();
 				if (coClass != null)

@@ -21,7 +21,7 @@ namespace Stubs
 
 		const int E_FAIL = unchecked((int)0x80004005);
 		static readonly Dictionary<string, List<Row>> Tables = new Dictionary<string, List<Row>>();
-		static readonly Assembly Library = typeof(SAPbobsCOM.ActivitySubjectService).Assembly;
+		internal static readonly Assembly Library = typeof(SAPbobsCOM.ActivitySubjectService).Assembly;
 
 		Type type;
 		string shape;
@@ -36,7 +36,7 @@ namespace Stubs
 		{
 			var create = typeof(DispatchProxy).GetMethod("Create").MakeGenericMethod(type, typeof(StandIn));
 			var standIn = (StandIn)create.Invoke(null, null);
-			var names = type.GetMethods().Concat(type.GetInterfaces().SelectMany(i => i.GetMethods())).Select(m => m.Name).ToList();
+			var names = Methods(type).Select(m => m.Name).ToList();
 			standIn.type = type;
 			standIn.shape = new[] { "GetDataInterface", "GetByKey", "ReadXml", "SetCurrentLine", "Item" }.FirstOrDefault(names.Contains) ?? "Record";
 			standIn.data = data ?? new XElement(type.Name);
@@ -136,9 +136,14 @@ namespace Stubs
 			}
 		}
 
+		static IEnumerable<MethodInfo> Methods(Type type)
+		{
+			return type.GetMethods().Concat(type.GetInterfaces().SelectMany(i => i.GetMethods()));
+		}
+
 		static Type ItemType(Type collection)
 		{
-			return collection.GetMethod("Item")?.ReturnType ?? collection.GetInterfaces().Select(i => i.GetMethod("Item")).First(m => m != null).ReturnType;
+			return Methods(collection).First(m => m.Name == "Item").ReturnType;
 		}
 
 		object Find(object index)
@@ -175,8 +180,9 @@ namespace Stubs
 				var list = (StandIn)Create(method.ReturnType);
 				var open = name == "GetOpenApprovalRequestList" || name == "GetApprovalRequestList";
 				var filter = args.Length > 0 ? Data(args[0]).Elements() : Enumerable.Empty<XElement>();
+				var itemType = ItemType(method.ReturnType);
 				foreach (var r in table.Where(r => !(open && r.Cancelled) && filter.All(f => r.Data.Elements(f.Name).Any(e => e.Value == f.Value))))
-					list.items.Add(Params(ItemType(method.ReturnType), r.Data));
+					list.items.Add(Params(itemType, r.Data));
 				return list;
 			}
 			var given = new XElement(Data(args[0]));
