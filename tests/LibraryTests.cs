@@ -69,6 +69,11 @@ namespace Tests
 			Assert.Contains("name=\"State\"", copy.GetXMLSchema());
 			Assert.Contains("name=\"Name\"", copy.GetXMLSchema());
 			Assert.Throws<COMException>(() => copy.FromXMLString("<State><Code>R2</Code>"));
+
+			var discount = new CashDiscountClass();
+			discount.FromXMLString("<CashDiscount><Code>CD1</Code></CashDiscount>");
+			Assert.Equal("<CashDiscount><Code>CD1</Code></CashDiscount>", discount.ToXMLString());
+			Assert.Contains("name=\"CashDiscount\"", discount.GetXMLSchema());
 		}
 
 		[Fact]
